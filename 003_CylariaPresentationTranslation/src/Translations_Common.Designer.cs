@@ -29,7 +29,7 @@ namespace Cylaria.Presentation.Translation {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Vs.Presentation.Translation.Translations_Common", typeof(Translations_Common).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Cylaria.Presentation.Translation.Translations_Common", typeof(Translations_Common).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -25,7 +25,7 @@ namespace Cylaria.Presentation.Translation {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Vs.Presentation.Translation.Translations_Lobby", typeof(Translations_Lobby).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Cylaria.Presentation.Translation.Translations_Lobby", typeof(Translations_Lobby).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
