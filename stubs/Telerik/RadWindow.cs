@@ -1,0 +1,106 @@
+// Stand-in for Telerik's RadWindow: a content control shown in a plain WPF host window.
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls")]
+
+namespace Telerik.Windows.Controls
+{
+    public class WindowPreviewClosedEventArgs : EventArgs
+    {
+        public bool Cancel { get; set; }
+    }
+
+    public class WindowClosedEventArgs : EventArgs
+    {
+    }
+
+    public class RadWindow : ContentControl
+    {
+        public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(
+            nameof(Header), typeof(object), typeof(RadWindow), new PropertyMetadata(null, (d, e) => ((RadWindow)d).UpdateHost()));
+
+        private Window? m_host;
+        private bool m_sizeToContent;
+        private WindowState m_windowState;
+
+        public event EventHandler<WindowPreviewClosedEventArgs>? PreviewClosed;
+        public event EventHandler<WindowClosedEventArgs>? Closed;
+
+        public object? Header
+        {
+            get => GetValue(HeaderProperty);
+            set => SetValue(HeaderProperty, value);
+        }
+
+        public Window? Owner { get; set; }
+
+        public bool SizeToContent
+        {
+            get => m_sizeToContent;
+            set
+            {
+                m_sizeToContent = value;
+                UpdateHost();
+            }
+        }
+
+        public WindowState WindowState
+        {
+            get => m_host?.WindowState ?? m_windowState;
+            set
+            {
+                m_windowState = value;
+                UpdateHost();
+            }
+        }
+
+        public void Show() => CreateHost().Show();
+
+        public bool? ShowDialog() => CreateHost().ShowDialog();
+
+        public void Close() => m_host?.Close();
+
+        public void BringToFront() => m_host?.Activate();
+
+        private Window CreateHost()
+        {
+            m_host = new Window { Content = this, Owner = Owner };
+            UpdateHost();
+            m_host.Closing += (_, e) =>
+            {
+                var args = new WindowPreviewClosedEventArgs();
+                PreviewClosed?.Invoke(this, args);
+                e.Cancel = args.Cancel;
+            };
+            m_host.Closed += (_, _) => Closed?.Invoke(this, new WindowClosedEventArgs());
+            return m_host;
+        }
+
+        private void UpdateHost()
+        {
+            if (m_host == null)
+                return;
+            m_host.Title = Header?.ToString() ?? string.Empty;
+            m_host.SizeToContent = m_sizeToContent ? System.Windows.SizeToContent.WidthAndHeight : System.Windows.SizeToContent.Manual;
+            m_host.WindowState = m_windowState;
+        }
+    }
+
+    public static class ParentOfTypeExtensions
+    {
+        /// <summary>The nearest ancestor of the given type, through the logical tree and then the visual tree.</summary>
+        public static T? ParentOfType<T>(this DependencyObject element) where T : DependencyObject
+        {
+            var parent = GetParent(element);
+            while (parent != null && parent is not T)
+                parent = GetParent(parent);
+            return parent as T;
+        }
+
+        private static DependencyObject? GetParent(DependencyObject element) =>
+            LogicalTreeHelper.GetParent(element) ?? (element is Visual ? VisualTreeHelper.GetParent(element) : null);
+    }
+}
