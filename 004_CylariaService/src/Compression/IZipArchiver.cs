@@ -1,0 +1,9 @@
+namespace Cylaria.Service.Compression;
+
+public interface IZipArchiver
+{
+}
+
+public class DotNetZipArchiver : IZipArchiver
+{
+}

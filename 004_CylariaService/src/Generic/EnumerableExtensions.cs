@@ -1,0 +1,10 @@
+namespace Cylaria.Service.Generic;
+
+public static class EnumerableExtensions
+{
+    public static void ForEach<T>(this IEnumerable<T> items, Action<T> action)
+    {
+        foreach (var item in items)
+            action(item);
+    }
+}

@@ -1,0 +1,12 @@
+using Cylaria.Service.Orm.EfCore.Sqlite;
+using Microsoft.EntityFrameworkCore;
+
+namespace Cylaria.Business.Persistence.Intersections;
+
+public static class IntersectionDatabase
+{
+    /// <summary>The SQLite options every context of this database reuses; built by <see cref="Prepare"/>.</summary>
+    public static DbContextOptions? Options { get; private set; }
+
+    public static void Prepare() => Options ??= SqliteDbContextOptions.Create();
+}
