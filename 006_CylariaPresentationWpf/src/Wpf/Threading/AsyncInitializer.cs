@@ -1,0 +1,6 @@
+namespace Cylaria.Presentation.Wpf.Threading;
+
+public class AsyncInitializer(bool useTelerikThreadingTpl)
+{
+    public bool UseTelerikThreadingTpl { get; } = useTelerikThreadingTpl;
+}

@@ -1,0 +1,13 @@
+namespace Cylaria.Presentation.WpfTelerik.Access;
+
+public interface IAccessController
+{
+    AccessRight GetAccessRight();
+}
+
+public enum AccessRight
+{
+    None,
+    ReadOnly,
+    ReadWrite,
+}
