@@ -4,16 +4,11 @@ using System.Windows.Threading;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Regions;
-using Telerik.Windows.Controls.Navigation;
-using Cylaria.App.Shared.Controls;
 using Cylaria.App.Shared.Events;
 using Cylaria.App.Shared.Licensing;
-using Cylaria.Presentation.Extensions;
 using Cylaria.Presentation.Translation;
 using Cylaria.Presentation.WpfTelerik.Access;
 using Cylaria.Presentation.WpfTelerik.Dialogs;
-using Cylaria.Presentation.WpfTelerik.Events;
-using Cylaria.Presentation.WpfTelerik.Extensions;
 using Cylaria.Presentation.WpfTelerik.Helper;
 using Cylaria.Studio.Lobby;
 using Cylaria.Studio.Shared;
@@ -177,14 +172,14 @@ namespace Cylaria.Studio.ViewModels
 
         private void OnUserInfo()
         {
-            UserInfoControlViewModel infoControlViewModel = new UserInfoControlViewModel(
+            UserInfoViewViewModel infoControlViewModel = new UserInfoViewViewModel(
                 m_studioUtilities.DialogController,
                 m_studioUtilities.ApplicationCommandProvider,
                 m_licenseInfo,
                 m_studioUtilities.AppCredentialStoreInfo,
                 true);
             m_studioUtilities.DialogController
-              .Show<UserInfoControl, UserInfoControlViewModel>(
+              .Show<Views.UserInfoView, UserInfoViewViewModel>(
                 infoControlViewModel,
                 Translations_Common.UserInformation,
                 true,

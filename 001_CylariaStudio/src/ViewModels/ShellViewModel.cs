@@ -5,7 +5,6 @@ namespace Cylaria.Studio.ViewModels
     using Prism.Regions;
     using Presentation.Events;
     using Cylaria.Presentation.ViewModels;
-    using Cylaria.Presentation.Wpf.Extensions;
     using Cylaria.Presentation.WpfTelerik.Access;
     using Cylaria.Presentation.WpfTelerik.Dialogs;
     using Cylaria.Presentation.WpfTelerik.Helper;

@@ -2,19 +2,33 @@ using Cylaria.Presentation.Windows.Credentials;
 using Microsoft.Extensions.Configuration;
 using Prism.Commands;
 using Prism.Events;
-using Cylaria.Presentation.WpfTelerik.Commands;
 using Cylaria.Presentation.WpfTelerik.Dialogs;
 using Cylaria.Presentation.Translation;
 using Cylaria.Studio.Shared;
-using Cylaria.Studio.Shared.Commands;
-using Cylaria.Studio.Shared.Licensing;
-using Cylaria.Studio.Shared.Utilities;
+using Cylaria.App.Shared.Licensing;
+using Cylaria.Presentation.Wpf.Commands;
 
 namespace Cylaria.Studio.ViewModels
 {
     public class UserInfoViewViewModel : AbstractDialogViewModel<UserInfoViewViewModel>
     {
         private readonly string m_userCredentialsTarget;
+
+        public UserInfoViewViewModel(IDialogController dialogController, IApplicationCommandProvider applicationCommandProvider,
+            LicenseInfo licenseInfo, AppCredentialStoreInfo appCredentialStoreInfo, bool isLogoutEnabled)
+            : base(dialogController, applicationCommandProvider)
+        {
+            LicenseInfo = licenseInfo;
+            m_userCredentialsTarget = appCredentialStoreInfo.Target;
+            CloseCommand = new DelegateCommand(CloseDialog);
+            RemoveCredentialsCommand = new DelegateCommand(RemoveCredentials);
+            // Logging out forgets the stored credentials and restarts into the sign-in screen.
+            LogoutCommand = new DelegateCommand(() =>
+            {
+                RemoveCredentials();
+                applicationCommandProvider.RestartApplication(false);
+            }, () => isLogoutEnabled);
+        }
 
         public DelegateCommand CloseCommand { get; }
         public LicenseInfo LicenseInfo { get; }

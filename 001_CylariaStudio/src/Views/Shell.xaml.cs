@@ -14,5 +14,6 @@ public partial class Shell : RadWindow
     public Shell()
     {
         InitializeComponent();
+        Loaded += (_, _) => (DataContext as ViewModels.ShellViewModel)?.LoadedCommand.Execute(null);
     }
 }

@@ -1,0 +1,7 @@
+using Cylaria.Studio.Shared.Controllers;
+
+namespace Cylaria.Studio.Documentation;
+
+public class PdfDocumentationController : IPdfDocumentationController
+{
+}

@@ -1,0 +1,7 @@
+namespace Cylaria.Studio.Shared.Data;
+
+public enum VsStudioFlavor
+{
+    ReadOnly,
+    Full,
+}
