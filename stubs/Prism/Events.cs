@@ -38,14 +38,22 @@ namespace Prism.Events
                 subscribers = m_subscribers.ToArray();
             foreach (var (action, option) in subscribers)
             {
-                var dispatcher = Application.Current?.Dispatcher;
                 if (option == ThreadOption.BackgroundThread)
                     Task.Run(() => action(payload));
-                else if (option == ThreadOption.UIThread && dispatcher != null && !dispatcher.CheckAccess())
-                    dispatcher.BeginInvoke(action, payload);
+                else if (option == ThreadOption.UIThread)
+                    InvokeOnUiThread(action, payload);
                 else
                     action(payload);
             }
+        }
+
+        private static void InvokeOnUiThread(Action<TPayload> action, TPayload payload)
+        {
+            var dispatcher = Application.Current?.Dispatcher;
+            if (dispatcher != null && !dispatcher.CheckAccess())
+                dispatcher.BeginInvoke(action, payload);
+            else
+                action(payload);
         }
     }
 

@@ -36,6 +36,14 @@ public class LicenseRequestTests
     }
 
     [Fact]
+    public async Task MissingServerAddressFailsBeforeAnyRequest()
+    {
+        var proxy = new StudioRemoteServerProxy(VsLoggerFactory.EmptyLogger, null!);
+
+        await Assert.ThrowsAsync<InvalidOperationException>(() => proxy.GetLicenseAsync(new SystemInfoModel()));
+    }
+
+    [Fact]
     public async Task TransientFaultsAreRetriedBeforeTheRefusal()
     {
         var port = FreeLoopbackPort();

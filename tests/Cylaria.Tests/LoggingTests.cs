@@ -26,4 +26,22 @@ public class LoggingTests
         Assert.Contains("InvalidOperationException: boom", lines[1]);
         Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(file))!, true);
     }
+
+    [Fact]
+    public void MissingOrUnknownLevelLogsFromInformationOn()
+    {
+        foreach (var arguments in new[] { Array.Empty<string>(), ["--LogLevel=Verbose"] })
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".log");
+            var logger = VsLoggerFactory.CreateByConfigurator(new ConfigurationBuilder().AddCommandLine(arguments).Build())
+                .AppendFileLogger(file)
+                .CreateLogger();
+
+            logger.LogDebug<LoggingTests>("hidden detail");
+            logger.LogInformation<LoggingTests>("shown");
+
+            Assert.Single(File.ReadAllLines(file), line => line.Contains("LoggingTests: shown"));
+            File.Delete(file);
+        }
+    }
 }

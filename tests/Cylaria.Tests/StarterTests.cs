@@ -18,4 +18,10 @@ public class StarterTests
         running.Kill();
         Assert.Same(starter, await Task.WhenAny(starter, Task.Delay(TimeSpan.FromSeconds(10))));
     }
+
+    [Fact]
+    public void StarterWithoutProcessIdStartsNothing()
+    {
+        Assert.Equal(2, Starter.Program.Main(["--SomethingElse=1"]));
+    }
 }

@@ -1,10 +1,18 @@
 using Cylaria.App.Shared;
+using Cylaria.App.Shared.Admission;
+using Cylaria.App.Shared.Events;
+using Cylaria.App.Shared.Licensing;
 using Cylaria.App.Shared.Extensions;
 using Cylaria.App.Shared.Persistence;
 using Cylaria.Business.Shared.AppSettings;
+using Cylaria.Presentation.WpfTelerik.Access;
 using Cylaria.Service.Logging;
 using Cylaria.Studio.Helper;
+using Cylaria.Studio.Shared;
+using Cylaria.Studio.Shared.Data;
 using Microsoft.Data.Sqlite;
+using Prism.Events;
+using Constants = Cylaria.App.Shared.Constants;
 using Xunit;
 
 namespace Cylaria.Tests;
@@ -43,6 +51,35 @@ public class StudioStartTests
     }
 
     [Fact]
+    public void UnreadableSettingsDatabaseGivesTheDefaults()
+    {
+        var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".db");
+        File.WriteAllText(file, "not a database");
+
+        var settings = ReadAsAppDoes(file);
+
+        Assert.Null(settings.Data.Language);
+        Assert.False(settings.Data.DisableAnimations);
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void AccessIsReadWriteOnlyWithALicenceThatHasNotEnded()
+    {
+        var eventAggregator = new EventAggregator();
+        var accessController = new AccessController(eventAggregator);
+        Assert.Equal(AccessRight.ReadOnly, accessController.GetAccessRight());
+
+        var licenceChanged = eventAggregator.GetEvent<LicenseInformationChangedEvent>();
+        licenceChanged.Publish(new LicenseInformationChangedEventArgs(new LicenseInfo("user", DateTime.Today.AddDays(-1))));
+        Assert.Equal(VsStudioFlavor.ReadOnly, accessController.GetStudioFlavor());
+
+        licenceChanged.Publish(new LicenseInformationChangedEventArgs(new LicenseInfo("user", DateTime.Today.AddDays(30))));
+        Assert.Equal(AccessRight.ReadWrite, accessController.GetAccessRight());
+        Assert.Equal(VsStudioFlavor.Full, accessController.GetStudioFlavor());
+    }
+
+    [Fact]
     public void UnknownStoredLanguageFallsBackToEnglish()
     {
         var stored = ReadAsAppDoes(CreateSettingsDatabase(language: 42, disableAnimations: false));
@@ -77,6 +114,16 @@ public class DirectoryCleanerTests
 
         Assert.False(Directory.Exists(ended));
         Assert.True(Directory.Exists(Constants.VsStudioTempCurrentInstanceDataDirectory));
+    }
+
+    [Fact]
+    public void ShutdownRemovesTheCurrentInstanceFolder()
+    {
+        Directory.CreateDirectory(Constants.VsStudioTempCurrentInstanceDataDirectory);
+
+        DirectoryCleaner.CleanupDirectoriesOnShutdown(VsLoggerFactory.EmptyLogger);
+
+        Assert.False(Directory.Exists(Constants.VsStudioTempCurrentInstanceDataDirectory));
     }
 
     [Fact]
