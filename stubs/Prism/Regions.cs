@@ -28,7 +28,6 @@ namespace Prism.Regions
         string Name { get; }
         IRegionManager RegionManager { get; }
         ObservableCollection<object> Views { get; }
-        object? ActiveView { get; }
         IRegionNavigationService NavigationService { get; }
         void Activate(object view);
     }
@@ -51,7 +50,6 @@ namespace Prism.Regions
 
     public interface IRegionNavigationService
     {
-        IRegion Region { get; }
         IRegionNavigationJournal Journal { get; }
         event EventHandler<RegionNavigationEventArgs>? Navigated;
         void RequestNavigate(string target);
@@ -73,9 +71,8 @@ namespace Prism.Regions
         void RecordNavigation(IRegionNavigationJournalEntry entry, bool persistInHistory);
     }
 
-    public class RegionNavigationEventArgs(string target) : EventArgs
+    public class RegionNavigationEventArgs : EventArgs
     {
-        public string Target { get; } = target;
     }
 
     public class RegionNavigationJournalEntry(string target) : IRegionNavigationJournalEntry
@@ -176,7 +173,7 @@ namespace Prism.Regions
             Region.Activate(view);
             if (record)
                 Journal.RecordNavigation(new RegionNavigationJournalEntry(target), true);
-            Navigated?.Invoke(this, new RegionNavigationEventArgs(target));
+            Navigated?.Invoke(this, new RegionNavigationEventArgs());
         }
     }
 
@@ -195,7 +192,6 @@ namespace Prism.Regions
         public string Name { get; }
         public IRegionManager RegionManager { get; }
         public ObservableCollection<object> Views { get; } = new();
-        public object? ActiveView => m_host.Content;
         public IRegionNavigationService NavigationService { get; }
 
         public void Activate(object view)

@@ -20,7 +20,7 @@ namespace Telerik.Windows.Controls
     public class RadWindow : ContentControl
     {
         public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(
-            nameof(Header), typeof(object), typeof(RadWindow), new PropertyMetadata(null, (d, e) => ((RadWindow)d).UpdateHost()));
+            nameof(Header), typeof(object), typeof(RadWindow), new PropertyMetadata(null, (d, e) => ((RadWindow)d).m_host?.SetCurrentValue(Window.TitleProperty, e.NewValue?.ToString() ?? string.Empty)));
 
         private Window? m_host;
         private bool m_sizeToContent;
@@ -43,7 +43,8 @@ namespace Telerik.Windows.Controls
             set
             {
                 m_sizeToContent = value;
-                UpdateHost();
+                if (m_host != null)
+                    m_host.SizeToContent = value ? System.Windows.SizeToContent.WidthAndHeight : System.Windows.SizeToContent.Manual;
             }
         }
 
@@ -53,7 +54,8 @@ namespace Telerik.Windows.Controls
             set
             {
                 m_windowState = value;
-                UpdateHost();
+                if (m_host != null)
+                    m_host.WindowState = value;
             }
         }
 
@@ -67,8 +69,14 @@ namespace Telerik.Windows.Controls
 
         private Window CreateHost()
         {
-            m_host = new Window { Content = this, Owner = Owner };
-            UpdateHost();
+            m_host = new Window
+            {
+                Content = this,
+                Owner = Owner,
+                Title = Header?.ToString() ?? string.Empty,
+                SizeToContent = m_sizeToContent ? System.Windows.SizeToContent.WidthAndHeight : System.Windows.SizeToContent.Manual,
+                WindowState = m_windowState,
+            };
             m_host.Closing += (_, e) =>
             {
                 var args = new WindowPreviewClosedEventArgs();
@@ -77,15 +85,6 @@ namespace Telerik.Windows.Controls
             };
             m_host.Closed += (_, _) => Closed?.Invoke(this, new WindowClosedEventArgs());
             return m_host;
-        }
-
-        private void UpdateHost()
-        {
-            if (m_host == null)
-                return;
-            m_host.Title = Header?.ToString() ?? string.Empty;
-            m_host.SizeToContent = m_sizeToContent ? System.Windows.SizeToContent.WidthAndHeight : System.Windows.SizeToContent.Manual;
-            m_host.WindowState = m_windowState;
         }
     }
 
