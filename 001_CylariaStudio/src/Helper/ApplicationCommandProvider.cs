@@ -87,7 +87,7 @@ namespace Cylaria.Studio.Helper
 
         private void RunStarterApplication()
         {
-            string str1 = Path.Combine(Directory.GetCurrentDirectory(), Constants.VsStarterExecutable);
+            string str1 = Path.Combine(AppContext.BaseDirectory, Constants.VsStarterExecutable);
             if (!File.Exists(str1))
             {
                 Logger.LogError<ApplicationCommandProvider>("Could not find file " + str1);

@@ -34,6 +34,13 @@ namespace Cylaria.Studio.ViewModels
         private IRegionNavigationJournal m_journal;
         private LicenseInfo m_licenseInfo;
         private DateTime m_lastApplicationHeaderUpdate = DateTime.UtcNow;
+        private IRegionNavigationService m_navigationService;
+        private System.Timers.Timer m_shutdownTimer;
+        private readonly Action<MainViewChangedEventArgs> m_mainViewChangedHandler;
+        private readonly Action<ModuleChangedEventArgs> m_moduleChangedHandler;
+        private readonly Action<ForcedApplicationShutdownEventArgs> m_forcedApplicationShutdownHandler;
+        private readonly Action<LicenseInformationChangedEventArgs> m_licenseInformationChangedHandler;
+        private readonly Action<ClearNavigationJournalHistoryEventArgs> m_clearNavigationJournalHistoryHandler;
 
         public RadWindowHeaderViewModel(bool isReadOnly, StudioUtilities studioUtilities, IRegionManager regionManager)
           : base(Cylaria.Studio.Shared.Constants.ApplicationName, isReadOnly, studioUtilities?.ApplicationCommandProvider)
@@ -52,11 +59,11 @@ namespace Cylaria.Studio.ViewModels
             InitializeRegionNavigation();
             // Header text changes are marshalled to the UI thread because they set a bound
             // property.
-            m_studioUtilities.EventAggregator.GetEvent<MainViewChangedEvent>().Subscribe((Action<MainViewChangedEventArgs>)(args => this.OnMainViewChanged(args)), ThreadOption.UIThread);
-            m_studioUtilities.EventAggregator.GetEvent<ModuleChangedEvent>().Subscribe((Action<ModuleChangedEventArgs>)(args => this.OnModuleChanged()));
-            m_studioUtilities.EventAggregator.GetEvent<ForcedApplicationShutdownEvent>().Subscribe((Action<ForcedApplicationShutdownEventArgs>)(args => this.OnForcedApplicationShutdown(args)));
-            m_studioUtilities.EventAggregator.GetEvent<LicenseInformationChangedEvent>().Subscribe((Action<LicenseInformationChangedEventArgs>)(args => this.OnLicenseInfoChanged(args.LicenseInfo)));
-            m_studioUtilities.EventAggregator.GetEvent<ClearNavigationJournalHistoryEvent>().Subscribe((Action<ClearNavigationJournalHistoryEventArgs>)(args => this.OnClearNavigationJournalHistory()));
+            m_studioUtilities.EventAggregator.GetEvent<MainViewChangedEvent>().Subscribe(m_mainViewChangedHandler = (Action<MainViewChangedEventArgs>)(args => this.OnMainViewChanged(args)), ThreadOption.UIThread);
+            m_studioUtilities.EventAggregator.GetEvent<ModuleChangedEvent>().Subscribe(m_moduleChangedHandler = (Action<ModuleChangedEventArgs>)(args => this.OnModuleChanged()));
+            m_studioUtilities.EventAggregator.GetEvent<ForcedApplicationShutdownEvent>().Subscribe(m_forcedApplicationShutdownHandler = (Action<ForcedApplicationShutdownEventArgs>)(args => this.OnForcedApplicationShutdown(args)));
+            m_studioUtilities.EventAggregator.GetEvent<LicenseInformationChangedEvent>().Subscribe(m_licenseInformationChangedHandler = (Action<LicenseInformationChangedEventArgs>)(args => this.OnLicenseInfoChanged(args.LicenseInfo)));
+            m_studioUtilities.EventAggregator.GetEvent<ClearNavigationJournalHistoryEvent>().Subscribe(m_clearNavigationJournalHistoryHandler = (Action<ClearNavigationJournalHistoryEventArgs>)(args => this.OnClearNavigationJournalHistory()));
         }
 
         /// <summary>
@@ -76,6 +83,7 @@ namespace Cylaria.Studio.ViewModels
         {
             IRegionNavigationService navigationService = m_regionManager.Regions[RegionNameToObserveForNavigations].NavigationService;
             navigationService.Navigated += new EventHandler<RegionNavigationEventArgs>(this.OnNavigated);
+            m_navigationService = navigationService;
             m_journal = navigationService.Journal;
             this.RefreshButtons();
         }
@@ -97,6 +105,9 @@ namespace Cylaria.Studio.ViewModels
             {
                 AutoReset = true
             };
+            // A later event replaces the running countdown.
+            m_shutdownTimer?.Dispose();
+            m_shutdownTimer = timer;
             // Starts as the full delay, so the first tick always shows text because the remaining
             // time has already dropped below it.
             TimeSpan currentRemainingShutdownTime = shutdownTime.Subtract(DateTime.UtcNow);
@@ -112,9 +123,12 @@ namespace Cylaria.Studio.ViewModels
                     if (remaining.TotalSeconds >= currentRemainingShutdownTime.TotalSeconds)
                         return;
                     // Once the deadline passes the display stays at 00:00 instead of formatting a
-                    // negative span.
+                    // negative span, and the timer stops.
                     if (remaining.TotalSeconds < 0)
+                    {
                         remaining = TimeSpan.Zero;
+                        timer.Dispose();
+                    }
                     OverlayHeaderText = Translations_VsStudio.ApplicationRestartHeader + " " + remaining.ToString(@"mm\:ss");
                     ShowOverlayHeaderText = true;
                     currentRemainingShutdownTime = remaining;
@@ -200,11 +214,15 @@ namespace Cylaria.Studio.ViewModels
         protected override void OnDispose(bool disposing)
         {
             base.OnDispose(disposing);
-            m_studioUtilities.EventAggregator.GetEvent<MainViewChangedEvent>().Unsubscribe((Action<MainViewChangedEventArgs>)(args => this.NormalHeaderText = args.HeaderText));
-            m_studioUtilities.EventAggregator.GetEvent<ModuleChangedEvent>().Unsubscribe((Action<ModuleChangedEventArgs>)(args => this.OnModuleChanged()));
-            m_studioUtilities.EventAggregator.GetEvent<ForcedApplicationShutdownEvent>().Unsubscribe((Action<ForcedApplicationShutdownEventArgs>)(args => this.OnForcedApplicationShutdown(args)));
-            m_studioUtilities.EventAggregator.GetEvent<LicenseInformationChangedEvent>().Unsubscribe((Action<LicenseInformationChangedEventArgs>)(args => this.OnLicenseInfoChanged(args.LicenseInfo)));
-            m_studioUtilities.EventAggregator.GetEvent<ClearNavigationJournalHistoryEvent>().Unsubscribe((Action<ClearNavigationJournalHistoryEventArgs>)(args => this.OnClearNavigationJournalHistory()));
+            m_shutdownTimer?.Dispose();
+            m_regionManager.Regions.CollectionChanged -= new System.Collections.Specialized.NotifyCollectionChangedEventHandler(OnRegionsChanged);
+            if (m_navigationService != null)
+                m_navigationService.Navigated -= new EventHandler<RegionNavigationEventArgs>(this.OnNavigated);
+            m_studioUtilities.EventAggregator.GetEvent<MainViewChangedEvent>().Unsubscribe(m_mainViewChangedHandler);
+            m_studioUtilities.EventAggregator.GetEvent<ModuleChangedEvent>().Unsubscribe(m_moduleChangedHandler);
+            m_studioUtilities.EventAggregator.GetEvent<ForcedApplicationShutdownEvent>().Unsubscribe(m_forcedApplicationShutdownHandler);
+            m_studioUtilities.EventAggregator.GetEvent<LicenseInformationChangedEvent>().Unsubscribe(m_licenseInformationChangedHandler);
+            m_studioUtilities.EventAggregator.GetEvent<ClearNavigationJournalHistoryEvent>().Unsubscribe(m_clearNavigationJournalHistoryHandler);
         }
 
         /// <summary>

@@ -47,6 +47,7 @@ namespace Cylaria.Studio.ViewModels
         protected override void OnDispose(bool disposing)
         {
             base.OnDispose(disposing);
+            HeaderViewModel.Dispose();
         }
 
         public IDialogController DialogController => m_studioUtilities?.DialogController;
