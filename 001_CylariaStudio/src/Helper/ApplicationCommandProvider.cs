@@ -36,8 +36,8 @@ namespace Cylaria.Studio.Helper
             if (!(shell is RadWindow radWindow))
                 return;
             m_radWindow = radWindow;
-            m_radWindow.PreviewClosed += new EventHandler<WindowPreviewClosedEventArgs>(OnRadWindowPreviewClosed);
-            m_radWindow.Closed += new EventHandler<WindowClosedEventArgs>(OnRadWindowClosed);
+            m_radWindow.PreviewClosed += OnRadWindowPreviewClosed;
+            m_radWindow.Closed += OnRadWindowClosed;
         }
 
         public override void RestartApplication(bool skipPreviewClosed)
@@ -45,7 +45,7 @@ namespace Cylaria.Studio.Helper
             // Removing the preview handler skips the close veto, so the restart cannot be
             // cancelled.
             if (skipPreviewClosed)
-                m_radWindow.PreviewClosed -= new EventHandler<WindowPreviewClosedEventArgs>(OnRadWindowPreviewClosed);
+                m_radWindow.PreviewClosed -= OnRadWindowPreviewClosed;
             // The restart action runs as part of the Closed command, so it only happens once the
             // window has actually closed; the check keeps it from being registered twice.
             if (!Closed.RegisteredCommands.Contains(m_restartApplicationCommand))
@@ -61,7 +61,7 @@ namespace Cylaria.Studio.Helper
         public override void CloseApplication(bool skipPreviewClosed)
         {
             if (skipPreviewClosed)
-                m_radWindow.PreviewClosed -= new EventHandler<WindowPreviewClosedEventArgs>(OnRadWindowPreviewClosed);
+                m_radWindow.PreviewClosed -= OnRadWindowPreviewClosed;
             m_radWindow?.Close();
         }
 
@@ -87,15 +87,15 @@ namespace Cylaria.Studio.Helper
 
         private void RunStarterApplication()
         {
-            string str1 = Path.Combine(AppContext.BaseDirectory, Constants.VsStarterExecutable);
-            if (!File.Exists(str1))
+            string starterExecutable = Path.Combine(AppContext.BaseDirectory, Constants.VsStarterExecutable);
+            if (!File.Exists(starterExecutable))
             {
-                Logger.LogError<ApplicationCommandProvider>("Could not find file " + str1);
+                Logger.LogError<ApplicationCommandProvider>("Could not find file " + starterExecutable);
             }
             else
             {
-                string str2 = string.Format(ApplicationCommandProvider.VsStarterArguments, Process.GetCurrentProcess().Id);
-                Process.Start(str1, str2);
+                string starterArguments = string.Format(VsStarterArguments, Process.GetCurrentProcess().Id);
+                Process.Start(starterExecutable, starterArguments);
             }
         }
     }

@@ -45,25 +45,25 @@ namespace Cylaria.Studio.ViewModels
         public RadWindowHeaderViewModel(bool isReadOnly, StudioUtilities studioUtilities, IRegionManager regionManager)
           : base(Cylaria.Studio.Shared.Constants.ApplicationName, isReadOnly, studioUtilities?.ApplicationCommandProvider)
         {
-            m_studioUtilities = studioUtilities != null ? studioUtilities : throw new ArgumentNullException(nameof(studioUtilities));
-            m_regionManager = regionManager != null ? regionManager : throw new ArgumentNullException(nameof(regionManager));
+            m_studioUtilities = studioUtilities ?? throw new ArgumentNullException(nameof(studioUtilities));
+            m_regionManager = regionManager ?? throw new ArgumentNullException(nameof(regionManager));
             // Both navigation commands stay disabled until the journal is attached, because
             // m_journal is null until the lobby region exists.
-            GoBackCommand = new DelegateCommand((Action)(() => m_journal?.GoBack()), (Func<bool>)(() => m_journal?.CanGoBack ?? false));
-            GoForwardCommand = new DelegateCommand((Action)(() => m_journal?.GoForward()), (Func<bool>)(() => m_journal?.CanGoForward ?? false));
+            GoBackCommand = new DelegateCommand(() => m_journal?.GoBack(), () => m_journal?.CanGoBack ?? false);
+            GoForwardCommand = new DelegateCommand(() => m_journal?.GoForward(), () => m_journal?.CanGoForward ?? false);
             // The user info dialog needs license data, so the command stays disabled until a
             // LicenseInformationChangedEvent delivers a non-null LicenseInfo.
-            UserInfoCommand = new DelegateCommand((Action)(() => this.OnUserInfo()), (Func<bool>)(() => m_licenseInfo != null));
+            UserInfoCommand = new DelegateCommand(() => OnUserInfo(), () => m_licenseInfo != null);
             // The lobby region may not be registered yet when the header is built; this either
             // wires the journal now or waits for the region collection to change.
             InitializeRegionNavigation();
             // Header text changes are marshalled to the UI thread because they set a bound
             // property.
-            m_studioUtilities.EventAggregator.GetEvent<MainViewChangedEvent>().Subscribe(m_mainViewChangedHandler = (Action<MainViewChangedEventArgs>)(args => this.OnMainViewChanged(args)), ThreadOption.UIThread);
-            m_studioUtilities.EventAggregator.GetEvent<ModuleChangedEvent>().Subscribe(m_moduleChangedHandler = (Action<ModuleChangedEventArgs>)(args => this.OnModuleChanged()));
-            m_studioUtilities.EventAggregator.GetEvent<ForcedApplicationShutdownEvent>().Subscribe(m_forcedApplicationShutdownHandler = (Action<ForcedApplicationShutdownEventArgs>)(args => this.OnForcedApplicationShutdown(args)));
-            m_studioUtilities.EventAggregator.GetEvent<LicenseInformationChangedEvent>().Subscribe(m_licenseInformationChangedHandler = (Action<LicenseInformationChangedEventArgs>)(args => this.OnLicenseInfoChanged(args.LicenseInfo)));
-            m_studioUtilities.EventAggregator.GetEvent<ClearNavigationJournalHistoryEvent>().Subscribe(m_clearNavigationJournalHistoryHandler = (Action<ClearNavigationJournalHistoryEventArgs>)(args => this.OnClearNavigationJournalHistory()));
+            m_studioUtilities.EventAggregator.GetEvent<MainViewChangedEvent>().Subscribe(m_mainViewChangedHandler = args => OnMainViewChanged(args), ThreadOption.UIThread);
+            m_studioUtilities.EventAggregator.GetEvent<ModuleChangedEvent>().Subscribe(m_moduleChangedHandler = args => OnModuleChanged());
+            m_studioUtilities.EventAggregator.GetEvent<ForcedApplicationShutdownEvent>().Subscribe(m_forcedApplicationShutdownHandler = args => OnForcedApplicationShutdown(args));
+            m_studioUtilities.EventAggregator.GetEvent<LicenseInformationChangedEvent>().Subscribe(m_licenseInformationChangedHandler = args => OnLicenseInfoChanged(args.LicenseInfo));
+            m_studioUtilities.EventAggregator.GetEvent<ClearNavigationJournalHistoryEvent>().Subscribe(m_clearNavigationJournalHistoryHandler = args => OnClearNavigationJournalHistory());
         }
 
         /// <summary>
@@ -76,16 +76,16 @@ namespace Cylaria.Studio.ViewModels
             if (m_lastApplicationHeaderUpdate > args.OrderingTime)
                 return;
             m_lastApplicationHeaderUpdate = args.OrderingTime;
-            this.NormalHeaderText = args.HeaderText;
+            NormalHeaderText = args.HeaderText;
         }
 
         private void InitializeJournalAndNavigation()
         {
             IRegionNavigationService navigationService = m_regionManager.Regions[RegionNameToObserveForNavigations].NavigationService;
-            navigationService.Navigated += new EventHandler<RegionNavigationEventArgs>(this.OnNavigated);
+            navigationService.Navigated += OnNavigated;
             m_navigationService = navigationService;
             m_journal = navigationService.Journal;
-            this.RefreshButtons();
+            RefreshButtons();
         }
 
         private void InitializeRegionNavigation()
@@ -93,7 +93,7 @@ namespace Cylaria.Studio.ViewModels
             if (m_regionManager.Regions.ContainsRegionWithName(RegionNameToObserveForNavigations))
                 InitializeJournalAndNavigation();
             else
-                m_regionManager.Regions.CollectionChanged += new System.Collections.Specialized.NotifyCollectionChangedEventHandler(OnRegionsChanged);
+                m_regionManager.Regions.CollectionChanged += OnRegionsChanged;
         }
 
         private void OnForcedApplicationShutdown(ForcedApplicationShutdownEventArgs args)
@@ -155,7 +155,7 @@ namespace Cylaria.Studio.ViewModels
             m_journal.Clear();
             // The current entry is re-recorded after Clear so the journal still knows where it is.
             m_journal.RecordNavigation(currentEntry, true);
-            this.RefreshButtons();
+            RefreshButtons();
         }
 
         private void OnLicenseInfoChanged(LicenseInfo licenseInfo)
@@ -172,7 +172,7 @@ namespace Cylaria.Studio.ViewModels
 
         private void OnNavigated(object sender, RegionNavigationEventArgs e)
         {
-            this.RefreshButtons();
+            RefreshButtons();
         }
 
         private void OnRegionsChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
@@ -180,13 +180,13 @@ namespace Cylaria.Studio.ViewModels
             if (!m_regionManager.Regions.ContainsRegionWithName(RegionNameToObserveForNavigations))
                 return;
             // The handler detaches once the region appears, so the journal is wired only once.
-            m_regionManager.Regions.CollectionChanged -= new System.Collections.Specialized.NotifyCollectionChangedEventHandler(OnRegionsChanged);
+            m_regionManager.Regions.CollectionChanged -= OnRegionsChanged;
             InitializeJournalAndNavigation();
         }
 
         private void OnUserInfo()
         {
-            UserInfoViewViewModel infoControlViewModel = new UserInfoViewViewModel(
+            UserInfoViewViewModel userInfoViewViewModel = new UserInfoViewViewModel(
                 m_studioUtilities.DialogController,
                 m_studioUtilities.ApplicationCommandProvider,
                 m_licenseInfo,
@@ -194,7 +194,7 @@ namespace Cylaria.Studio.ViewModels
                 true);
             m_studioUtilities.DialogController
               .Show<Views.UserInfoView, UserInfoViewViewModel>(
-                infoControlViewModel,
+                userInfoViewViewModel,
                 Translations_Common.UserInformation,
                 true,
                 DialogColorBackground.Normal);
@@ -215,9 +215,9 @@ namespace Cylaria.Studio.ViewModels
         {
             base.OnDispose(disposing);
             m_shutdownTimer?.Dispose();
-            m_regionManager.Regions.CollectionChanged -= new System.Collections.Specialized.NotifyCollectionChangedEventHandler(OnRegionsChanged);
+            m_regionManager.Regions.CollectionChanged -= OnRegionsChanged;
             if (m_navigationService != null)
-                m_navigationService.Navigated -= new EventHandler<RegionNavigationEventArgs>(this.OnNavigated);
+                m_navigationService.Navigated -= OnNavigated;
             m_studioUtilities.EventAggregator.GetEvent<MainViewChangedEvent>().Unsubscribe(m_mainViewChangedHandler);
             m_studioUtilities.EventAggregator.GetEvent<ModuleChangedEvent>().Unsubscribe(m_moduleChangedHandler);
             m_studioUtilities.EventAggregator.GetEvent<ForcedApplicationShutdownEvent>().Unsubscribe(m_forcedApplicationShutdownHandler);

@@ -26,7 +26,7 @@ namespace Cylaria.Studio.ViewModels
         {
             m_studioUtilities = studioUtilities ?? throw new ArgumentNullException(nameof(studioUtilities));
             // The header is read-only for every access right except ReadWrite.
-            HeaderViewModel = new RadWindowHeaderViewModel(!(studioUtilities.AccessController.GetAccessRight() == AccessRight.ReadWrite), studioUtilities, regionManager);
+            HeaderViewModel = new RadWindowHeaderViewModel(studioUtilities.AccessController.GetAccessRight() != AccessRight.ReadWrite, studioUtilities, regionManager);
             // The window is activated once loaded so it comes to the foreground at startup.
             LoadedCommand = new DelegateCommand(() => Application.Current?.MainWindow?.Activate());
             KeyBindingEventCommand = new DelegateCommand<object>((eventType) =>

@@ -40,17 +40,15 @@ namespace Cylaria.Studio.ViewModels
         /// Removes stored credentials for this application's target, so the next start prompts for
         /// login; the result of the attempt is ignored.
         /// </summary>
-        private void RemoveCredentials ()
+        private void RemoveCredentials()
         {
-            UserCredentials.TryRemoveCredentials
-                (m_userCredentialsTarget);
+            UserCredentials.TryRemoveCredentials(m_userCredentialsTarget);
         }
 
         /// <summary>
         /// Always allows the application to close, so a restart can follow logout or credential
         /// removal.
         /// </summary>
-        protected override bool CanCloseApplication() =>
-            true;
+        protected override bool CanCloseApplication() => true;
     }
 }

@@ -7,7 +7,7 @@ namespace Cylaria.Studio.Views
     /// </summary>
     public partial class UserInfoView : UserControl
     {
-        public UserInfoView ()
+        public UserInfoView()
         {
             // Loads the XAML markup; bindings to the view model only resolve after this call.
             InitializeComponent();
